@@ -10,6 +10,7 @@ public class NorvetixFileControllerTests
     [Theory]
     [InlineData("1", 200, "upload")]
     [InlineData("2", 200, "record")]
+    [InlineData("record/record.jpg", 200, "record")]
     [InlineData("record/..", 404, "")]
     public async Task GetAsyncServesTheImage(string route, int status, string body)
     {
